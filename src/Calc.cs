@@ -7,13 +7,13 @@ namespace IVsCalculator {
         /// </summary>
         private int statCalc(double level, double bs, int iv, double ev, bool hp, int nature) {
             if (hp)
-                return (int)((bs * 2 + iv + (ev / 4)) * level / 100 + 10 + level);
+                return (int)((bs * 2 + iv + (int)(ev / 4)) * level / 100 + 10 + level);
             else if (nature == 0)
-                return (int)((int)((bs * 2 + iv + (ev / 4)) * level / 100 + 5) * 0.9);
+                return (int)((int)((bs * 2 + iv + (int)(ev / 4)) * level / 100 + 5) * 0.9);
             else if (nature == 1)
-                return (int)((int)((bs * 2 + iv + (ev / 4)) * level / 100 + 5) * 1.1);
+                return (int)((int)((bs * 2 + iv + (int)(ev / 4)) * level / 100 + 5) * 1.1);
             else
-                return (int)((bs * 2 + iv + (ev / 4)) * level / 100 + 5);
+                return (int)((bs * 2 + iv + (int)(ev / 4)) * level / 100 + 5);
         }
         public int maxIV(double level,double bs,int s,int minIV,double ev, bool hp, int nature)
         {
@@ -35,11 +35,11 @@ namespace IVsCalculator {
             if (hp)
                 c = (int)Math.Ceiling((s - level - 10) * 100 / level - 2 * bs - (int)(ev / 4));
             else if (nature == 0)
-                c = (int)((Math.Ceiling(s / 0.9) - 5) * 100 / level - 2 * bs - (int)(ev / 4));
+                c = (int)Math.Ceiling((Math.Ceiling(s / 0.9) - 5) * 100 / level - 2 * bs - (int)(ev / 4));
             else if (nature == 1)
-                c = (int)((Math.Ceiling(s / 1.1) - 5) * 100 / level - 2 * bs - (int)(ev / 4));
+                c = (int)Math.Ceiling((Math.Ceiling(s / 1.1) - 5) * 100 / level - 2 * bs - (int)(ev / 4));
             else
-                c = (int)Math.Ceiling((double)(int)((s - 5) * 100 / level - 2 * bs - (int)(ev / 4)));
+                c = (int)Math.Ceiling((s - 5) * 100 / level - 2 * bs - (int)(ev / 4));
             while (c<0) c++;
             return c;
         }

@@ -163,5 +163,24 @@ namespace IVsCalculator.Tests
             timer.Dispose();
             Assert.True(opened);
         }
+
+        [Fact]
+        public void EvNotMultipleOfFourKeepsWholeRange()
+        {
+            Row("30", "HP", "73", "6");
+            Assert.Equal("0", Text("ivHP"));
+            Set("sHP", "76");
+            Assert.Equal("7 - 10", Text("ivHP"));
+        }
+
+        [Fact]
+        public void RangeStartsAtFirstFittingIv()
+        {
+            Row("30", "Spe", "28", "0");
+            Assert.Equal("1 - 3", Text("ivSpe"));
+            Pick("IncreasedStat", 1);
+            Row("17", "Atk", "28", "0");
+            Assert.Equal("2 - 7", Text("ivAtk"));
+        }
     }
 }
