@@ -55,6 +55,11 @@ namespace IVsCalculator.Tests
             Set("s" + stat, statValue);
         }
 
+        private string[] BaseStats()
+        {
+            return new[] { Text("bsHP"), Text("bsAtk"), Text("bsDef"), Text("bsSpA"), Text("bsSpD"), Text("bsSpe") };
+        }
+
         [Fact]
         public void StartListsSpeciesWithFirstSelected()
         {
@@ -63,8 +68,7 @@ namespace IVsCalculator.Tests
             Assert.Equal("#650 - 哈力栗", list.Items[0]);
             Assert.Equal("#718 - 基格尔德", list.Items[68]);
             Assert.Equal(0, list.SelectedIndex);
-            Assert.Equal(new[] { "56", "61", "65", "48", "45", "38" },
-                new[] { Text("bsHP"), Text("bsAtk"), Text("bsDef"), Text("bsSpA"), Text("bsSpD"), Text("bsSpe") });
+            Assert.Equal(new[] { "56", "61", "65", "48", "45", "38" }, BaseStats());
         }
 
         [Fact]
@@ -73,8 +77,7 @@ namespace IVsCalculator.Tests
             Row("50", "HP", "130", "0");
             Set("sSpe", "50");
             Pick("pokemonList", 8);
-            Assert.Equal(new[] { "72", "95", "67", "103", "71", "122" },
-                new[] { Text("bsHP"), Text("bsAtk"), Text("bsDef"), Text("bsSpA"), Text("bsSpD"), Text("bsSpe") });
+            Assert.Equal(new[] { "72", "95", "67", "103", "71", "122" }, BaseStats());
             Assert.Equal("x", Text("ivHP"));
             Assert.Equal("x", Text("ivSpe"));
             Set("sHP", "144");
