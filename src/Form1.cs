@@ -73,7 +73,7 @@ namespace IVsCalculator
             while (m < max)
             {
                 // 参照条
-                p.CreateGraphics().FillRectangle(new SolidBrush(Color.Bisque), 1 + m * 8, 1, 6, 17);
+                using (Graphics g = p.CreateGraphics()) g.FillRectangle(Brushes.Bisque, 1 + m * 8, 1, 6, 17);
                 m++;
             }
             // The Bisque bars cover up to max, then the red bars are drawn over them up to min. A
@@ -82,7 +82,7 @@ namespace IVsCalculator
             while (m < min)
             {
                 // 个体值条
-                p.CreateGraphics().FillRectangle(new SolidBrush(Color.Red), 1 + m * 8, 1, 6, 17);
+                using (Graphics g = p.CreateGraphics()) g.FillRectangle(Brushes.Red, 1 + m * 8, 1, 6, 17);
                 m++;
             }
         }
@@ -93,7 +93,7 @@ namespace IVsCalculator
         private void clearPannel(Panel p)
         {
             // 擦除
-            p.CreateGraphics().Clear(Color.White);
+            using (Graphics g = p.CreateGraphics()) g.Clear(Color.White);
         }
         #endregion
 
@@ -103,16 +103,19 @@ namespace IVsCalculator
         {
             // CreateGraphics drawing is not kept, so pmIcon_Paint calls this again on every
             // repaint.
-            this.pmIcon.CreateGraphics().Clear(Color.White);
-            this.pmIcon.CreateGraphics().DrawImage(this.pi.getIcons(this.pokemonList.SelectedIndex + 650), 9, 9, 32, 32);
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 3, 3, 11, 3);//左上
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 3, 3, 3, 11);//左上
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 3, 46, 3, 38);//左下
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 3, 46, 11, 46);//左下
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 46, 3, 37, 3);//右上
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 46, 3, 46, 12);//右上
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 46, 46, 46, 37);//右下
-            this.pmIcon.CreateGraphics().DrawLine(new Pen(Color.Black), 46, 46, 37, 46);//右下
+            using (Graphics g = this.pmIcon.CreateGraphics())
+            {
+                g.Clear(Color.White);
+                g.DrawImage(this.pi.getIcons(this.pokemonList.SelectedIndex + 650), 9, 9, 32, 32);
+                g.DrawLine(Pens.Black, 3, 3, 11, 3);//左上
+                g.DrawLine(Pens.Black, 3, 3, 3, 11);//左上
+                g.DrawLine(Pens.Black, 3, 46, 3, 38);//左下
+                g.DrawLine(Pens.Black, 3, 46, 11, 46);//左下
+                g.DrawLine(Pens.Black, 46, 3, 37, 3);//右上
+                g.DrawLine(Pens.Black, 46, 3, 46, 12);//右上
+                g.DrawLine(Pens.Black, 46, 46, 46, 37);//右下
+                g.DrawLine(Pens.Black, 46, 46, 37, 46);//右下
+            }
         }
         #endregion
 
@@ -234,12 +237,12 @@ namespace IVsCalculator
             this.ivSpA.Clear();
             this.ivSpD.Clear();
             this.ivSpe.Clear();
-            this.panelHP.CreateGraphics().Clear(Color.White);
-            this.panelAtk.CreateGraphics().Clear(Color.White);
-            this.panelDef.CreateGraphics().Clear(Color.White);
-            this.panelSpA.CreateGraphics().Clear(Color.White);
-            this.panelSpD.CreateGraphics().Clear(Color.White);
-            this.panelSpe.CreateGraphics().Clear(Color.White);
+            this.clearPannel(this.panelHP);
+            this.clearPannel(this.panelAtk);
+            this.clearPannel(this.panelDef);
+            this.clearPannel(this.panelSpA);
+            this.clearPannel(this.panelSpD);
+            this.clearPannel(this.panelSpe);
             // This sets inS and deS to 0, not 7. Index 0 only matches IvNum 0, which is HP, and HP
             // takes the HPIV branch, so there is still no nature effect.
             this.IncreasedStat.SelectedIndex = this.DecreasedStat.SelectedIndex = this.inS = this.deS = 0;
@@ -309,25 +312,27 @@ namespace IVsCalculator
                         else
                         {
                             Iv.Text = "x";
-                            p.CreateGraphics().Clear(Color.White);
+                            this.clearPannel(p);
                         }
                     }
                     else
                     {
                         Iv.Text = "x";
                         Ev.SelectAll();
-                        p.CreateGraphics().Clear(Color.White);
+                        this.clearPannel(p);
                     }
                 }
                 else
                 {
+                    Iv.Clear();
                     Stat.SelectAll();
+                    this.clearPannel(p);
                 }
             }
             else
             {
                 this.Lv.Focus();
-                p.CreateGraphics().Clear(Color.White);
+                this.clearPannel(p);
             }
         }
         #endregion
