@@ -13,7 +13,7 @@ namespace IVsCalculator
         /// starting bs* texts and the first species in the list, since no lookup runs until the
         /// user commits a selection.
         /// </summary>
-        private int[] ivs = { 56, 61, 65, 48, 45, 38 };//【变量】种族值数组
+        private int[] baseStats = { 56, 61, 65, 48, 45, 38 };//【变量】种族值数组
         private int minIV;//【变量】最低计算值
         private int maxIV;//【变量】最高计算值
         /// <summary>
@@ -196,21 +196,21 @@ namespace IVsCalculator
         private void pokemonList_SelectionChangeCommitted(object sender, EventArgs e)
         {
             //【菜单】调入PM种族值
-            this.ivs = p.getPokeInfo(this.pokemonList.SelectedIndex + 650);
-            // calc reads the ivs array, not these boxes. These boxes only display the values.
-            bsHP.Text = ivs[0].ToString();
-            bsAtk.Text = ivs[1].ToString();
-            bsDef.Text = ivs[2].ToString();
-            bsSpA.Text = ivs[3].ToString();
-            bsSpD.Text = ivs[4].ToString();
-            bsSpe.Text = ivs[5].ToString();
+            this.baseStats = p.getPokeInfo(this.pokemonList.SelectedIndex + 650);
+            // calc reads the baseStats array, not these boxes. These boxes only display the values.
+            bsHP.Text = baseStats[0].ToString();
+            bsAtk.Text = baseStats[1].ToString();
+            bsDef.Text = baseStats[2].ToString();
+            bsSpA.Text = baseStats[3].ToString();
+            bsSpD.Text = baseStats[4].ToString();
+            bsSpe.Text = baseStats[5].ToString();
 
             //【函数】调用 状态图标绘制
             this.drawIcon();
 
             //调用函数 自动计算
             this.Lv_TextChanged(sender, e);
-            // These run after ivs is replaced, so every stat is recomputed with the new species'
+            // These run after baseStats is replaced, so every stat is recomputed with the new species'
             // base stats.
             this.sHP_TextChanged(sender, e);
             this.sAtk_TextChanged(sender, e);
@@ -270,28 +270,28 @@ namespace IVsCalculator
                         // lowered stat.
                         if (HPIV == true)
                         {
-                            this.minIV = c.minIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), true, 2);
+                            this.minIV = c.minIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), true, 2);
                             // maxIV takes the minIV just computed, so the two calls must stay in
                             // this order.
-                            this.maxIV = c.maxIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), true, 2);
+                            this.maxIV = c.maxIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), true, 2);
                         }
                         else
                         {
-                            this.minIV = c.minIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), false, 2);
-                            this.maxIV = c.maxIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), false, 2);
+                            this.minIV = c.minIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), false, 2);
+                            this.maxIV = c.maxIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), false, 2);
                             // The neutral result is computed first and then replaced when the stat
                             // matches the raised or lowered index. inS and deS are never equal to
                             // each other except both 7 or both 0, so at most one replacement
                             // applies to a non-HP stat.
                             if (IvNum == IS)
                             {
-                                this.minIV = c.minIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), false, 1);
-                                this.maxIV = c.maxIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), false, 1);
+                                this.minIV = c.minIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), false, 1);
+                                this.maxIV = c.maxIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), false, 1);
                             }
                             if (IvNum == DS)
                             {
-                                this.minIV = c.minIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), false, 0);
-                                this.maxIV = c.maxIV(int.Parse(Lv.Text), ivs[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), false, 0);
+                                this.minIV = c.minIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), int.Parse(Ev.Text), false, 0);
+                                this.maxIV = c.maxIV(int.Parse(Lv.Text), baseStats[IvNum], int.Parse(Stat.Text), minIV, int.Parse(Ev.Text), false, 0);
                             }
                         }
                         //【菜单】显示个体值
