@@ -69,21 +69,24 @@ namespace IVsCalculator
             // Each stat point takes 8 px: a 6 px bar plus a 2 px gap. For example, 31 points end
             // at 1 + 30 * 8 + 6 = 247 px, which fits in the 250 px panel.
             clearPannel(p);
-            int m = 0;
-            while (m < max)
+            using (Graphics g = p.CreateGraphics())
             {
-                // 参照条
-                using (Graphics g = p.CreateGraphics()) g.FillRectangle(Brushes.Bisque, 1 + m * 8, 1, 6, 17);
-                m++;
-            }
-            // The Bisque bars cover up to max, then the red bars are drawn over them up to min. A
-            // range like 12 - 15 therefore shows 12 red bars and 3 pale ones.
-            m = 0;
-            while (m < min)
-            {
-                // 个体值条
-                using (Graphics g = p.CreateGraphics()) g.FillRectangle(Brushes.Red, 1 + m * 8, 1, 6, 17);
-                m++;
+                int m = 0;
+                while (m < max)
+                {
+                    // 参照条
+                    g.FillRectangle(Brushes.Bisque, 1 + m * 8, 1, 6, 17);
+                    m++;
+                }
+                // The Bisque bars cover up to max, then the red bars are drawn over them up to
+                // min. A range like 12 - 15 therefore shows 12 red bars and 3 pale ones.
+                m = 0;
+                while (m < min)
+                {
+                    // 个体值条
+                    g.FillRectangle(Brushes.Red, 1 + m * 8, 1, 6, 17);
+                    m++;
+                }
             }
         }
         #endregion
