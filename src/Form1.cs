@@ -200,7 +200,8 @@ namespace IVsCalculator
         {
             //【菜单】调入PM种族值
             this.baseStats = p.getPokeInfo(this.pokemonList.SelectedIndex + 650);
-            // calc reads the baseStats array, not these boxes. These boxes only display the values.
+            // calc reads the baseStats array, not these boxes. These boxes only display the
+            // values.
             bsHP.Text = baseStats[0].ToString();
             bsAtk.Text = baseStats[1].ToString();
             bsDef.Text = baseStats[2].ToString();
@@ -213,8 +214,8 @@ namespace IVsCalculator
 
             //调用函数 自动计算
             this.Lv_TextChanged(sender, e);
-            // These run after baseStats is replaced, so every stat is recomputed with the new species'
-            // base stats.
+            // These run after baseStats is replaced, so every stat is recomputed with the new
+            // species' base stats.
             this.sHP_TextChanged(sender, e);
             this.sAtk_TextChanged(sender, e);
             this.sDef_TextChanged(sender, e);
